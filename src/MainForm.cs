@@ -39,9 +39,10 @@ namespace RandomNumberGenerator
             // Equal bounds fail the min < max test and show the error.
             if (int.TryParse(txtMin.Text, out min) && int.TryParse(txtMax.Text, out max) && min < max)
             {
-                // Next excludes its upper bound, so the +1 lets max itself be drawn; bounds 1 and
+                // NextDouble stays below 1, so times the count of numbers from min to max it lets max
+                // itself be drawn; the count is a long, as max + 1 overflows at int.MaxValue. Bounds 1 and
                 // 6 give 1 through 6.
-                int number = random.Next(min, max + 1);
+                int number = (int)(min + (long)(random.NextDouble() * ((long)max - min + 1)));
                 lblResult.Text = $"Случайное число: {number}";
             }
             else

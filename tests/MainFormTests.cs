@@ -21,6 +21,9 @@ namespace RandomNumberGenerator
                 seen.Add(form.Controls[3].Text);
             }
             Assert.Equal(new[] { "Случайное число: 1", "Случайное число: 2", "Случайное число: 3" }, seen);
+            form.Controls[1].Text = "2147483647";
+            ((Button)form.Controls[2]).PerformClick();
+            Assert.DoesNotContain("-", form.Controls[3].Text);
         }
 
         [Fact]
