@@ -39,8 +39,8 @@ namespace RandomNumberGenerator
             // Equal bounds fail the min < max test and show the error.
             if (int.TryParse(txtMin.Text, out min) && int.TryParse(txtMax.Text, out max) && min < max)
             {
-                // NextDouble stays below 1, so times the count of numbers from min to max it lets max
-                // itself be drawn; the count is a long, as max + 1 overflows at int.MaxValue. Bounds 1 and
+                // The count of numbers from min to max is a long, as max + 1 overflows at int.MaxValue;
+                // NextDouble stays below 1, so each of them, max too, can be drawn. Bounds 1 and
                 // 6 give 1 through 6.
                 int number = (int)(min + (long)(random.NextDouble() * ((long)max - min + 1)));
                 lblResult.Text = $"Случайное число: {number}";
